@@ -21,9 +21,9 @@ namespace IXVANOR.Cam.GenericCamUI.Constants.Tests
         public void StringConstantsAreDistinctAndParameterNullValueIsIntMinValue()
         {
             var values = typeof(StringConstants).GetFields(BindingFlags.Public | BindingFlags.Static)
-                .Select(field => (string)field.GetValue(null)).ToList();
+                .Select(field => field.GetValue(null)).ToList();
             Assert.Equal(values.Count, values.Distinct().Count());
-            Assert.Equal(StringConstants.ParameterNullValue, int.MinValue.ToString(CultureInfo.InvariantCulture));
+            Assert.Equal(int.MinValue.ToString(CultureInfo.InvariantCulture), StringConstants.ParameterNullValue);
         }
     }
 }
